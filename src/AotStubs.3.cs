@@ -8,7 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// for the linker only, and their bodies are not a usable API.
     /// </summary>
     [UnityEngine.Scripting.PreserveAttribute]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every Equality, Inequality and Implicit stub below has an identical body. The operators

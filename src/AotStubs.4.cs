@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Nothing in the project calls these methods. [Preserve] stops the managed code stripper from
     /// removing the class, and with it every operator and generic instantiation the bodies mention.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Every stub carries its own [Preserve] because stripping works per member. An unmarked

@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// supported type needs all three, with the same signatures and the same invoker type arguments
     /// as the existing ones.
     /// </summary>
-    [UnityEngine.Scripting.PreserveAttribute()]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own preserve attribute so it is kept on its own terms and does not
