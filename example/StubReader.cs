@@ -1,14 +1,13 @@
 using System.Collections.Generic;
 using System.Linq;
 using Mono.Cecil;
-using Mono.Cecil.Cil;
 using Unity.VisualScripting.Generated.Aot;
 
 // Reads the built AotStubs assembly as the engine build does: what is marked with the
 // preserve attribute, and what each kept body references.
 public static class StubReader
 {
-    public const string PreserveAttribute = "UnityEngine.Scripting.PreserveAttribute";
+    private const string PreserveAttribute = "UnityEngine.Scripting.PreserveAttribute";
 
     public static TypeDefinition StubClass()
     {
