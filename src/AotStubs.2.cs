@@ -91,7 +91,7 @@ namespace Unity.VisualScripting.Generated.Aot {
         }
 
         /// <summary>
-        /// Every stub in this class references the same two invoker instantiations. Deleting one
+        /// Every stub in this file references the same two invoker instantiations. Deleting one
         /// type's stubs does not drop those instantiations while another stub still names them.
         /// </summary>
         [UnityEngine.Scripting.Preserve]

@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PhysicsMaterial2D_op_Inequality()       { Object lhs = null, rhs = null; bool _ = lhs != rhs; var t = new StaticFunctionInvoker<Object, Object, bool>(default); t.Invoke(default, lhs, rhs); t.Invoke(default); }
 
         /// <summary>
-        /// Only the truth test is stubbed for SpriteMask in this class. No equality or inequality
+        /// Only the truth test is stubbed for SpriteMask in this file. No equality or inequality
         /// stub for it appears here.
         /// </summary>
         [Preserve]
