@@ -25,7 +25,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = null;
             // This expression is the direct reference that stops Object's == operator from being
             // stripped. The result is not used, and keeping the comparison is what matters.
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             // Two Object parameters and a bool return match the signature of op_Equality. The
             // generic arguments must match that signature exactly, or a different invoker
             // instantiation is kept instead of the one the graph asks for.
@@ -44,7 +44,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object p1 = null;
             // The != operator is a separate method from ==, so it needs its own reference. Relying
             // on the == stub would not keep it.
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The cast invokes UnityEngine.Object's implicit bool operator. That operator yields
             // false for null and for destroyed objects, which is why graphs use it instead of a
             // plain reference check.
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             // One Object parameter and a bool return match the op_Implicit signature, so this is a
             // different generic instantiation from the two-argument comparisons.
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -74,7 +74,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -85,7 +85,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -99,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConstantForce_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -110,7 +110,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -121,7 +121,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Joint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -146,7 +146,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -157,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -167,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_HingeJoint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -178,7 +178,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -199,7 +199,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_SpringJoint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -221,7 +221,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_FixedJoint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -242,7 +242,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -253,7 +253,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -263,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CharacterJoint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_ConfigurableJoint_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -335,7 +335,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.RaycastHit2D p0 = new UnityEngine.RaycastHit2D();
             // This refers to RaycastHit2D's own implicit bool operator, not Object's, so it has to
             // be referenced separately. Graphs use it to test whether a cast hit anything.
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             // The parameter is the struct type itself. A value-type argument needs its own
             // instantiation that cannot be shared with the reference-type invokers, so this line
             // must name RaycastHit2D and not Object.
@@ -352,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Rigidbody2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -388,7 +388,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Collider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -399,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -410,7 +410,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -423,7 +423,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CustomCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -434,7 +434,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -445,7 +445,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -455,7 +455,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CircleCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -466,7 +466,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -477,7 +477,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -487,7 +487,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CapsuleCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -498,7 +498,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -509,7 +509,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -519,7 +519,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_EdgeCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -530,7 +530,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -541,7 +541,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -551,7 +551,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_BoxCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -562,7 +562,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -573,7 +573,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -583,7 +583,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_PolygonCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -594,7 +594,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -605,7 +605,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -619,7 +619,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CompositeCollider2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -630,7 +630,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -641,7 +641,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -654,7 +654,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Joint2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);
@@ -665,7 +665,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 == p1);
+            var result = (p0 == p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -676,7 +676,7 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object p0 = null;
             UnityEngine.Object p1 = null;
-            var flag_2 = (p0 != p1);
+            var result = (p0 != p1);
             var d = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             d.Invoke(null, p0, p1);
             d.Invoke(null);
@@ -690,7 +690,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_AnchoredJoint2D_op_Implicit()
         {
             UnityEngine.Object p0 = null;
-            var flag_2 = (bool)p0;
+            var result = (bool)p0;
             var d = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             d.Invoke(null, p0);
             d.Invoke(null);

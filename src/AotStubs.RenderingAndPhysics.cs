@@ -30,7 +30,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             // The result is assigned because a bare comparison is not a valid C# statement. The
             // comparison itself references UnityEngine.Object's op_Equality directly, so that
             // operator is kept alongside the invoker.
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -45,7 +45,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             // Inequality is a separate operator method from equality, so it needs its own stub to
             // be kept. Like ==, it treats a destroyed object as equal to null.
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -63,7 +63,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             // The explicit cast binds to the same implicit conversion operator an unwritten
             // conversion would use. It keeps that op_Implicit method referenced.
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot {
 
             // With both operands null, UnityEngine.Object's == yields true. A destroyed object
             // also compares equal to null, which plain reference equality would not report.
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -87,7 +87,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -101,7 +101,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -112,7 +112,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -123,7 +123,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -138,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -149,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -160,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -170,7 +170,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -181,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -192,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -213,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -224,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -238,7 +238,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -285,7 +285,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -296,7 +296,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -306,7 +306,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -328,7 +328,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -342,7 +342,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -364,7 +364,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -374,7 +374,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -385,7 +385,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -406,7 +406,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -417,7 +417,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -428,7 +428,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -442,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -453,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -464,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -478,7 +478,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -489,7 +489,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -500,7 +500,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -521,7 +521,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -532,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -546,7 +546,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -557,7 +557,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -568,7 +568,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -578,7 +578,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -589,7 +589,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -600,7 +600,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -610,7 +610,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -621,7 +621,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -632,7 +632,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -642,7 +642,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -653,7 +653,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide == rightHandSide;
+            var result = leftHandSide == rightHandSide;
         }
 
         [UnityEngine.Scripting.Preserve]
@@ -664,7 +664,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, leftHandSide, rightHandSide);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = leftHandSide != rightHandSide;
+            var result = leftHandSide != rightHandSide;
         }
 
         /// <summary>
@@ -678,7 +678,7 @@ namespace Unity.VisualScripting.Generated.Aot {
             invoker.Invoke(null, exists);
             invoker.Invoke(null);
 
-            var castorExceptionLocal0 = (bool)exists;
+            var result = (bool)exists;
         }
     }
 }
