@@ -29,12 +29,12 @@ public partial class AotStubs {
 		// the compiled code, because generic instantiations cannot be created at runtime without a
 		// JIT. Passing null as the method is fine, since the invoker is only constructed here and
 		// its result is never used.
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0001 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 		// Both Invoke overloads are called so that the typed-argument path and the untyped path
 		// are each compiled for this instantiation. Removing either call can leave that path
 		// missing in the built player.
-		invoker0001.Invoke(null, arg0);
-		invoker0001.Invoke(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
@@ -49,9 +49,9 @@ public partial class AotStubs {
 		// One invoker with two Object arguments and a bool result serves every equality and
 		// inequality stub. Each stub still builds its own so the generated set stays uniform per
 		// type.
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0002 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0002.Invoke(null, arg0, arg1);
-		invoker0002.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
@@ -62,9 +62,9 @@ public partial class AotStubs {
 		// Inequality is a separate operator method from equality, so it needs its own reference to
 		// survive stripping.
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0003 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0003.Invoke(null, arg0, arg1);
-		invoker0003.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SelectionCaret_op_Implicit()
@@ -72,9 +72,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0004 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0004.Invoke(null, arg0);
-		invoker0004.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SelectionCaret_op_Equality()
@@ -83,9 +83,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0005 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0005.Invoke(null, arg0, arg1);
-		invoker0005.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SelectionCaret_op_Inequality()
@@ -94,9 +94,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0006 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0006.Invoke(null, arg0, arg1);
-		invoker0006.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Settings_op_Implicit()
@@ -104,9 +104,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0007 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0007.Invoke(null, arg0);
-		invoker0007.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Settings_op_Equality()
@@ -115,9 +115,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0008 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0008.Invoke(null, arg0, arg1);
-		invoker0008.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Settings_op_Inequality()
@@ -126,9 +126,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0009 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0009.Invoke(null, arg0, arg1);
-		invoker0009.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAnimator_op_Implicit()
@@ -136,9 +136,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0010 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0010.Invoke(null, arg0);
-		invoker0010.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAnimator_op_Equality()
@@ -147,9 +147,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0011 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0011.Invoke(null, arg0, arg1);
-		invoker0011.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAnimator_op_Inequality()
@@ -158,9 +158,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0012 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0012.Invoke(null, arg0, arg1);
-		invoker0012.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAsset_op_Implicit()
@@ -168,9 +168,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0013 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0013.Invoke(null, arg0);
-		invoker0013.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAsset_op_Equality()
@@ -179,9 +179,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0014 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0014.Invoke(null, arg0, arg1);
-		invoker0014.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SpriteAsset_op_Inequality()
@@ -190,9 +190,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0015 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0015.Invoke(null, arg0, arg1);
-		invoker0015.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_StyleSheet_op_Implicit()
@@ -200,9 +200,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0016 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0016.Invoke(null, arg0);
-		invoker0016.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_StyleSheet_op_Equality()
@@ -211,9 +211,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0017 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0017.Invoke(null, arg0, arg1);
-		invoker0017.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_StyleSheet_op_Inequality()
@@ -222,9 +222,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0018 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0018.Invoke(null, arg0, arg1);
-		invoker0018.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMesh_op_Implicit()
@@ -232,9 +232,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0019 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0019.Invoke(null, arg0);
-		invoker0019.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMesh_op_Equality()
@@ -243,9 +243,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0020 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0020.Invoke(null, arg0, arg1);
-		invoker0020.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMesh_op_Inequality()
@@ -254,9 +254,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0021 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0021.Invoke(null, arg0, arg1);
-		invoker0021.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMeshUI_op_Implicit()
@@ -264,9 +264,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0022 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0022.Invoke(null, arg0);
-		invoker0022.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMeshUI_op_Equality()
@@ -275,9 +275,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0023 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0023.Invoke(null, arg0, arg1);
-		invoker0023.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_SubMeshUI_op_Inequality()
@@ -286,9 +286,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0024 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0024.Invoke(null, arg0, arg1);
-		invoker0024.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Text_op_Implicit()
@@ -296,9 +296,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0025 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0025.Invoke(null, arg0);
-		invoker0025.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Text_op_Equality()
@@ -307,9 +307,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0026 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0026.Invoke(null, arg0, arg1);
-		invoker0026.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void TMPro_TMP_Text_op_Inequality()
@@ -318,9 +318,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0027 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0027.Invoke(null, arg0, arg1);
-		invoker0027.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	/// <summary>
 	/// The visual scripting asset and machine types are covered the same way as the text types,
@@ -333,9 +333,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0028 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0028.Invoke(null, arg0);
-		invoker0028.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
@@ -344,9 +344,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0029 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0029.Invoke(null, arg0, arg1);
-		invoker0029.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
@@ -355,9 +355,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0030 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0030.Invoke(null, arg0, arg1);
-		invoker0030.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void Unity_VisualScripting_StateMachine_op_Implicit()
@@ -365,9 +365,9 @@ public partial class AotStubs {
 		bool result;
         UnityEngine.Object arg0 = null;
 		result = (bool)arg0;
-		StaticFunctionInvoker<UnityEngine.Object, bool> invoker0031 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-		invoker0031.Invoke(null, arg0);
-		invoker0031.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void Unity_VisualScripting_StateMachine_op_Equality()
@@ -376,9 +376,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0==arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0032 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0032.Invoke(null, arg0, arg1);
-		invoker0032.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 	[UnityEngine.Scripting.PreserveAttribute]
 	public static void Unity_VisualScripting_StateMachine_op_Inequality()
@@ -387,9 +387,9 @@ public partial class AotStubs {
         UnityEngine.Object arg0 = null;
         UnityEngine.Object arg1 = null;
 		result = arg0!=arg1;
-		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker0033 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-		invoker0033.Invoke(null, arg0, arg1);
-		invoker0033.Invoke(null);
+		StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+		invoker.Invoke(null, arg0, arg1);
+		invoker.Invoke(null);
 	}
 }
 }
