@@ -26,13 +26,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // A null value is enough. Only the reference to the operator has to reach the
             // compiler, and the result is thrown away, so no live object is ever needed here.
             UnityEngine.Object arg0 = null;
-            // The discard is needed because a cast on its own is not a valid C# statement. The
-            // explicit cast to UnityEngine.Object binds the conversion to the base class's
+            // The discard is needed because a cast on its own is not a valid C# statement. As
+            // arg0 is typed UnityEngine.Object, the cast binds the conversion to the base class's
             // implicit bool operator, which the Timeline type inherits, so that is the operator
             // this stub keeps. That conversion is false for null and for destroyed objects. This
             // is why graphs use it as a truth test rather than a plain reference check, and why
             // losing it changes behaviour rather than just failing to compile.
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             // Only the closed generic type StaticFunctionInvoker<UnityEngine.Object,
             // System.Boolean> matters here, so no real method is looked up and default(MethodInfo)
             // is passed. An ahead-of-time build cannot create generic instantiations at run time.
@@ -96,7 +96,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_Marker_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -128,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -196,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -228,7 +228,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -260,7 +260,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -292,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -324,7 +324,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -362,7 +362,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextContainer_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             // The cast to UnityEngine.Object is kept here too, so the conversion binds to the base
             // class's bool operator and not to anything declared further down the hierarchy.
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TextMeshProUGUI_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -462,7 +462,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Asset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_ColorGradient_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -526,7 +526,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_Dropdown_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -558,7 +558,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_FontAsset_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -590,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputField_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -622,7 +622,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
@@ -658,7 +658,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
-            _ = ((bool)(((UnityEngine.Object)(arg0))));
+            _ = (bool)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(default(System.Reflection.MethodInfo));
             invoker.Invoke(null, arg0);
             invoker.Invoke(null);
