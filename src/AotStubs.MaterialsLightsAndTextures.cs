@@ -1,4 +1,3 @@
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.Scripting;
 
@@ -25,10 +24,9 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the value is never read.
 			bool result = v0 != v1;
 			// Naming these exact type arguments makes the ahead-of-time compiler emit this closed
-			// generic type, which cannot be built on demand at runtime. The cast selects the
-			// constructor overload taking a MethodInfo; only the types matter to the stub, not the
-			// null value.
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			// generic type, which cannot be built on demand at runtime. The constructor takes a
+			// MethodInfo; only the types matter to the stub, not the null value.
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// The call with both operands keeps the typed Invoke entry point specialised for
 			// Object, Object and bool.
 			invoker.Invoke(null, v0, v1);
@@ -50,7 +48,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			bool result = (bool)v0;
 			// There are two type arguments instead of three because the truth test takes a single
 			// operand.
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -62,7 +60,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v1 = null;
 			// Equality on two nulls is true, but only the reference to the operator matters here.
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -73,7 +71,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -83,7 +81,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -94,7 +92,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -105,7 +103,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -119,7 +117,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -130,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -141,7 +139,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -151,7 +149,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -162,7 +160,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -173,7 +171,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -183,7 +181,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -194,7 +192,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -205,7 +203,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -215,7 +213,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -226,7 +224,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -237,7 +235,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -247,7 +245,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -258,7 +256,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -269,7 +267,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -279,7 +277,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -290,7 +288,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -301,7 +299,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -311,7 +309,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -322,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -333,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -343,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -354,7 +352,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -365,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -375,7 +373,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -386,7 +384,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -397,7 +395,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -407,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -418,7 +416,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -429,7 +427,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -444,7 +442,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -455,7 +453,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -466,7 +464,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -476,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -487,7 +485,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -498,7 +496,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -508,7 +506,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -519,7 +517,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -530,7 +528,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -540,7 +538,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -551,7 +549,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -562,7 +560,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -572,7 +570,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -583,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -594,7 +592,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -604,7 +602,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -615,7 +613,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -626,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -636,7 +634,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			Object v0 = null;
 			bool result = (bool)v0;
-			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
 			invoker.Invoke(null, v0);
 			invoker.Invoke(null);
 		}
@@ -647,7 +645,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 == v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
@@ -658,7 +656,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object v0 = null;
 			Object v1 = null;
 			bool result = v0 != v1;
-			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>((MethodInfo)null);
+			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			invoker.Invoke(null, v0, v1);
 			invoker.Invoke(null);
 		}
