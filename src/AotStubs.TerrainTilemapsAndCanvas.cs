@@ -61,7 +61,7 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object x = null;
             // The explicit cast picks the bool conversion declared on UnityEngine.Object. A null
             // reference converts to false.
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             // One UnityEngine.Object parameter and a bool result match the conversion's signature,
             // so this instantiation differs from the comparison stubs.
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
@@ -104,7 +104,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tree_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -140,7 +140,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainData_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -175,7 +175,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainLayer_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -210,7 +210,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TerrainCollider_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -246,7 +246,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_TextMesh_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -281,7 +281,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Font_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -317,7 +317,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_GridBrushBase_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -353,7 +353,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tile_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -389,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TileBase_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_Tilemap_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -460,7 +460,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapRenderer_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -495,7 +495,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Tilemaps_TilemapCollider2D_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -531,7 +531,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasGroup_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -566,7 +566,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_CanvasRenderer_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -601,7 +601,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_Canvas_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_PanelSettings_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -672,7 +672,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_UIDocument_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
@@ -707,7 +707,7 @@ namespace Unity.VisualScripting.Generated.Aot
         public static void UnityEngine_UIElements_StyleSheet_op_Implicit()
         {
             UnityEngine.Object x = null;
-            bool ret19 = (System.Boolean)x;
+            bool ret0 = (System.Boolean)x;
             var invoker0 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
             invoker0.Invoke(null, x);
             invoker0.Invoke(null);
